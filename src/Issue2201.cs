@@ -212,6 +212,13 @@ public static void ResetSet()
 	{ 
  PABCSystem.PABCSystem.TypedSetInitWithBounds(ref Sym,0,(int)Max); 
 	}
+
+public static void Main()
+{
+EnsureInitialized();
+ResetSet();
+ReadAndReport();
+}
 }
 public class SymbolMarkerAttribute: System.Attribute
 {

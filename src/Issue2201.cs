@@ -24,124 +24,124 @@ public static object[] ScratchC;
 public static bool IsInitialized = false;
 
 /// <summary>
-/// Replaces the contents of SetNull with the cell numbers of the pattern for ChChecked. Only the
+/// Replaces the contents of Pattern with the cell numbers of the pattern for ChChecked. Only the
 /// capitals 'A' to 'Z' have patterns. Any other character, including a lowercase letter, yields an
 /// empty set, which the caller reads as "not recorded".
 /// </summary>
-public static void Identification(ref char ChChecked, ref TypedSet SetNull)
+public static void Identification(ref char ChChecked, ref TypedSet Pattern)
 {
 	
 switch (ChChecked) 
 	{ 
 case 'A': 
 // Max stands for cell 25, the bottom-right corner, so changing Max also changes these patterns.
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(6), (int)(7), (int)(11), (int)(13), (int)(16), (int)(17), (int)(18), (int)(19), (int)(21), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(6), (int)(7), (int)(11), (int)(13), (int)(16), (int)(17), (int)(18), (int)(19), (int)(21), (int)Max})); 
  break; 
  
 case 'B': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(12), (int)(13), (int)(14), (int)(16), (int)(20), (int)(21), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(12), (int)(13), (int)(14), (int)(16), (int)(20), (int)(21), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'C': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(11), (int)(16), (int)(22), (int)(23), (int)(24), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(11), (int)(16), (int)(22), (int)(23), (int)(24), (int)Max})); 
  break; 
  
 case 'D': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(20), (int)(21), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(20), (int)(21), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'E': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(11), (int)(12), (int)(13), (int)(14), (int)(15), (int)(16), (int)(21), (int)(22), (int)(23), (int)(24), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(11), (int)(12), (int)(13), (int)(14), (int)(15), (int)(16), (int)(21), (int)(22), (int)(23), (int)(24), (int)Max})); 
  break; 
  
 case 'F': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(11), (int)(12), (int)(13), (int)(16), (int)(21)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(11), (int)(12), (int)(13), (int)(16), (int)(21)})); 
  break; 
  
 case 'G': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(6), (int)(11), (int)(13), (int)(14), (int)(15), (int)(16), (int)(20), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(6), (int)(11), (int)(13), (int)(14), (int)(15), (int)(16), (int)(20), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'H': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(10), (int)(11), (int)(12), (int)(13), (int)(14), (int)(15), (int)(16), (int)(20), (int)(21), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(10), (int)(11), (int)(12), (int)(13), (int)(14), (int)(15), (int)(16), (int)(20), (int)(21), (int)Max})); 
  break; 
  
 case 'I': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(8), (int)(13), (int)(18), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(8), (int)(13), (int)(18), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'J': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(8), (int)(13), (int)(16), (int)(18), (int)(22)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(8), (int)(13), (int)(16), (int)(18), (int)(22)})); 
  break; 
  
 case 'K': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(4), (int)(6), (int)(8), (int)(11), (int)(12), (int)(16), (int)(18), (int)(21), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(4), (int)(6), (int)(8), (int)(11), (int)(12), (int)(16), (int)(18), (int)(21), (int)(24)})); 
  break; 
  
 case 'L': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(6), (int)(11), (int)(16), (int)(21), (int)(22), (int)(23), (int)(24), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(6), (int)(11), (int)(16), (int)(21), (int)(22), (int)(23), (int)(24), (int)Max})); 
  break; 
  
 case 'M': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(7), (int)(9), (int)(10), (int)(11), (int)(13), (int)(15), (int)(16), (int)(20), (int)(21), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(7), (int)(9), (int)(10), (int)(11), (int)(13), (int)(15), (int)(16), (int)(20), (int)(21), (int)Max})); 
  break; 
  
 case 'N': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(7), (int)(10), (int)(11), (int)(13), (int)(15), (int)(16), (int)(19), (int)(20), (int)(21), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(7), (int)(10), (int)(11), (int)(13), (int)(15), (int)(16), (int)(19), (int)(20), (int)(21), (int)Max})); 
  break; 
  
 case 'O': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(20), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(20), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'P': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(6), (int)(9), (int)(11), (int)(12), (int)(13), (int)(16), (int)(21)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(6), (int)(9), (int)(11), (int)(12), (int)(13), (int)(16), (int)(21)})); 
  break; 
  
 case 'Q': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(19), (int)(22), (int)(23), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(19), (int)(22), (int)(23), (int)Max})); 
  break; 
  
 case 'R': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(6), (int)(8), (int)(11), (int)(12), (int)(16), (int)(18), (int)(21), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(6), (int)(8), (int)(11), (int)(12), (int)(16), (int)(18), (int)(21), (int)(24)})); 
  break; 
  
 case 'S': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(12), (int)(13), (int)(14), (int)(20), (int)(21), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(2), (int)(3), (int)(4), (int)(5), (int)(6), (int)(12), (int)(13), (int)(14), (int)(20), (int)(21), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'T': 
 // For example, 'T' is the full top row 1 to 5 plus the centre column 8, 13, 18, 23.
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(8), (int)(13), (int)(18), (int)(23)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(8), (int)(13), (int)(18), (int)(23)})); 
  break; 
  
 case 'U': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(20), (int)(22), (int)(23), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(10), (int)(11), (int)(15), (int)(16), (int)(20), (int)(22), (int)(23), (int)(24)})); 
  break; 
  
 case 'V': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(7), (int)(9), (int)(12), (int)(14), (int)(18)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(7), (int)(9), (int)(12), (int)(14), (int)(18)})); 
  break; 
  
 case 'W': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(10), (int)(11), (int)(13), (int)(15), (int)(16), (int)(18), (int)(20), (int)(22), (int)(24)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(6), (int)(10), (int)(11), (int)(13), (int)(15), (int)(16), (int)(18), (int)(20), (int)(22), (int)(24)})); 
  break; 
  
 case 'X': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(7), (int)(9), (int)(13), (int)(17), (int)(19), (int)(21), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(7), (int)(9), (int)(13), (int)(17), (int)(19), (int)(21), (int)Max})); 
  break; 
  
 case 'Y': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(7), (int)(9), (int)(13), (int)(18), (int)(23)})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(5), (int)(7), (int)(9), (int)(13), (int)(18), (int)(23)})); 
  break; 
  
 case 'Z': 
-SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(9), (int)(13), (int)(17), (int)(21), (int)(22), (int)(23), (int)(24), (int)Max})); 
+Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet(new object[]{(int)(1), (int)(2), (int)(3), (int)(4), (int)(5), (int)(9), (int)(13), (int)(17), (int)(21), (int)(22), (int)(23), (int)(24), (int)Max})); 
  break; 
  
 // Every stored letter has at least one cell, so an empty set can only mean the character has no
 // pattern.
-default: SetNull.AssignSetFrom(PABCSystem.PABCSystem.CreateSet()); 
+default: Pattern.AssignSetFrom(PABCSystem.PABCSystem.CreateSet()); 
  break; 
 } 
 }

@@ -151,7 +151,7 @@ public static void WriteX(ref TypedSet Pattern)
 // Cells run from 0 to Max, so 26 iterations. A cell n from 1 to 25 sits in row (n-1)/5 and column
 // (n-1)%5; for example 13 is the centre of the grid. Cell 0 is in no pattern, so it always prints
 // a blank before the first row.
-for (int i = 0; i <= Max; i++)
+for (int i = Min; i <= Max; i++)
 	{
 if (PABCSystem.PABCSystem.InSet(i,Pattern))
 PABCSystem.PABCSystem.Write('X'); 
@@ -210,7 +210,7 @@ PABCSystem.PABCSystem.IsConsoleApplication = true;
 /// </summary>
 public static void ResetSet()
 	{ 
- PABCSystem.PABCSystem.TypedSetInitWithBounds(ref Sym,0,(int)Max); 
+ PABCSystem.PABCSystem.TypedSetInitWithBounds(ref Sym,Min,Max); 
 	}
 
 public static void Main()
